@@ -1,0 +1,9 @@
+namespace nordelio
+{
+    /// <summary>
+    /// Declares no members, so this class holds no state or behaviour.
+    /// </summary>
+    class islemler
+    {
+    }
+}
