@@ -121,6 +121,29 @@ namespace nordelio
             }
         }
 
+        private void excel_doldur_Click(object sender, EventArgs e)
+        {
+            exceluygulama = new Excel.Application();
+            excelproje = exceluygulama.Workbooks.Add(missing);
+            excelsayfa = (Excel.Worksheet)excelproje.Worksheets[1];
+            // Row 1 takes the column headers. The rows below are the grid's own rows, so a
+            // filtered grid is written as the user sees it.
+            for (int k = 0; k < tablolar_dgw.Columns.Count; k++)
+            {
+                excelrange = (Excel.Range)excelsayfa.Cells[1, k + 1];
+                excelrange.Value2 = tablolar_dgw.Columns[k].HeaderText;
+            }
+            for (int i = 0; i < tablolar_dgw.Rows.Count; i++)
+            {
+                for (int k = 0; k < tablolar_dgw.Columns.Count; k++)
+                {
+                    excelrange = (Excel.Range)excelsayfa.Cells[i + 2, k + 1];
+                    excelrange.Value2 = tablolar_dgw.Rows[i].Cells[k].Value;
+                }
+            }
+            exceluygulama.Visible = true;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
