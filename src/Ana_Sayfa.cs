@@ -748,8 +748,8 @@ namespace nordelio
                                     }
                                     // For "Zorunlu Geçme", any one attempt that passes without
                                     // absence-failure is enough. For "Zorunlu", any attempt that
-                                    // is not absence-failed is enough, whatever the grade. The
-                                    // result of the last course checked decides the final value.
+                                    // is not absence-failed is enough, whatever the grade. A
+                                    // course with no such attempt makes the student ineligible.
                                     if ((ders_turu == "Zorunlu Geçme" && ogr_notu >= gecme_notu && ders_durumu != "Devamsızlıktan Kaldı") || (ders_turu == "Zorunlu" && ders_durumu != "Devamsızlıktan Kaldı"))
                                     {
                                         mezun_durumu = "Mezun olabilir";
@@ -760,6 +760,10 @@ namespace nordelio
                                         mezun_durumu = "Uygun değil";
                                         continue;
                                     }
+                                }
+                                if (mezun_durumu == "Uygun değil")
+                                {
+                                    break;
                                 }
                             }
                             drow[j] = mezun_durumu;
