@@ -67,7 +67,10 @@ namespace System.Data.OleDb
             while (okuyucu.Read())
             {
                 object[] satir = new object[okuyucu.FieldCount];
-                okuyucu.GetValues(satir);
+                for (int k = 0; k < satir.Length; k++)
+                {
+                    satir[k] = okuyucu.GetValue(k);
+                }
                 satirlar.Add(satir);
             }
             int kolon_sayisi = satirlar.Count == 0 ? 0 : satirlar.Max(s => s.Length);

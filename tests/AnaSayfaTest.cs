@@ -14,17 +14,10 @@ namespace nordelio.Tests
             return Diyalog.Kontrol<ListBox>(ana, ad).Items.Cast<string>().ToArray();
         }
 
-        private static Ana_Sayfa Ac()
-        {
-            Ana_Sayfa ana = new Ana_Sayfa();
-            Diyalog.Goster(ana);
-            return ana;
-        }
-
         [Fact]
         public void Baslangic_okul_turleri_ve_ilk_donem_dersleri()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 ComboBox okul_turu = Diyalog.Kontrol<ComboBox>(ana, "okul_turu_cb");
                 Assert.Equal(new[] { "Anadolu Lisesi", "Meslek Lisesi", "Diğer" }, okul_turu.Items.Cast<string>());
@@ -41,7 +34,7 @@ namespace nordelio.Tests
         [Fact]
         public void Lisans_sorgusu_lisans_yoksa_deneme_ve_lisans_penceresi()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 Assert.Equal(new[] { "Kurum kodu kısmı boş geçilemez" }, Diyalog.Yanitla(() => Diyalog.Tikla(ana, "lisans_iste")));
 
@@ -59,7 +52,7 @@ namespace nordelio.Tests
         [Fact]
         public void Lisans_istegi_secilen_ucretle_gonderilir()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 Diyalog.Kontrol<TextBox>(ana, "kurum_kodu_tb").Text = "654321";
                 string[] kademeler = null, mesajlar = null;
@@ -84,7 +77,7 @@ namespace nordelio.Tests
         [Fact]
         public void Okul_turu_secimi_dersleri_yeniler_diger_donem_dersi_moduna_gecer()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 ComboBox okul_turu = Diyalog.Kontrol<ComboBox>(ana, "okul_turu_cb");
                 ComboBox dersler = Diyalog.Kontrol<ComboBox>(ana, "eklenebilecek_dersler_cb");
@@ -105,7 +98,7 @@ namespace nordelio.Tests
         [Fact]
         public void Donem_secimi_cift_donem_derslerini_listeler()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 Diyalog.Kontrol<ComboBox>(ana, "donem_cb").SelectedIndex = 1;
                 Assert.Equal("9. Sınıf (2. Dönem)", Diyalog.Kontrol<Label>(ana, "dokuz_lb").Text);
@@ -118,7 +111,7 @@ namespace nordelio.Tests
         [Fact]
         public void Ders_ekleme_sinifina_ait_ve_eklenmemis_ders_ister()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 ComboBox dersler = Diyalog.Kontrol<ComboBox>(ana, "eklenebilecek_dersler_cb");
                 ListBox dokuz = Diyalog.Kontrol<ListBox>(ana, "dokuz_listbox");
@@ -141,7 +134,7 @@ namespace nordelio.Tests
         [Fact]
         public void Ders_silme_secili_dersi_listeden_ve_tablodan_cikarir()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 Assert.Equal(new[] { "Bir 11. sınıf dersi seçmelisiniz" }, Diyalog.Yanitla(() => Diyalog.Tikla(ana, "onbir_cikar_btn")));
 
@@ -156,7 +149,7 @@ namespace nordelio.Tests
         [Fact]
         public void Ders_onizleme_ve_duzenleme()
         {
-            using (Ana_Sayfa ana = Ac())
+            using (Ana_Sayfa ana = Diyalog.AnaSayfaAc())
             {
                 string[] kolonlar = null, alanlar = null;
                 string[][] hatalar = new string[7][];

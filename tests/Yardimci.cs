@@ -46,7 +46,8 @@ namespace nordelio.Tests
             List<string> metinler = new List<string>();
             Exception hata = null;
             // Windows already open belong to an outer call.
-            HashSet<Form> yanitlananlar = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            List<Form> oncekiler = Application.OpenForms.Cast<Form>().ToList();
+            HashSet<Form> yanitlananlar = new HashSet<Form>(oncekiler);
             Timer zamanlayici = new Timer { Interval = 50 };
             int benim_derinligim = ++derinlik;
             zamanlayici.Tick += (s, e) =>
@@ -104,6 +105,12 @@ namespace nordelio.Tests
                 zamanlayici.Dispose();
                 derinlik--;
             }
+            // The program leaves the windows it showed to the finalizer, which under Mono fails
+            // once their owner is disposed.
+            foreach (Form pencere in yanitlananlar.Except(oncekiler).Where(p => p.GetType().Assembly == typeof(Ana_Sayfa).Assembly))
+            {
+                pencere.Dispose();
+            }
             if (hata != null)
             {
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(hata).Throw();
@@ -119,6 +126,13 @@ namespace nordelio.Tests
                 pencere.Show();
                 Application.DoEvents();
             });
+        }
+
+        internal static Ana_Sayfa AnaSayfaAc()
+        {
+            Ana_Sayfa ana = new Ana_Sayfa();
+            Goster(ana);
+            return ana;
         }
 
         /// <summary>Answers the file dialog by typing the path and pressing its open button.</summary>
