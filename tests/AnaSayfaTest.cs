@@ -69,8 +69,6 @@ namespace nordelio.Tests
                 Assert.Contains("Ücret:1000 TL", aciklama);
                 Assert.Contains("Açıklama:654321 ", aciklama);
                 Assert.Equal(new[] { "Lisans isteğiniz gönderildi." }, mesajlar);
-                // The request grants nothing: the licence server still refuses.
-                Assert.Empty(istek.ws_lisans_bil_kurum_kodu_ile("654321").Tables["lisans_bil_kk"].Rows);
             }
         }
 

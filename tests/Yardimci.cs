@@ -34,14 +34,14 @@ namespace nordelio.Tests
     /// <summary>
     /// Answers the modal windows that a handler opens, as a user would: a WinForms timer looks for
     /// each new modal window, records its text (a message box's message, another window's title)
-    /// and answers it: a message box with <c>mesaj_cevabi</c>, any other window with <c>cevap</c>,
-    /// after which it is closed. A failure inside <c>cevap</c> is thrown again when the action ends.
+    /// and answers it: a message box with its OK button, any other window with <c>cevap</c>, after
+    /// which it is closed. A failure inside <c>cevap</c> is thrown again when the action ends.
     /// </summary>
     internal static class Diyalog
     {
         private static int derinlik;
 
-        internal static List<string> Yanitla(Action eylem, Action<Form> cevap = null, DialogResult mesaj_cevabi = DialogResult.Yes)
+        internal static List<string> Yanitla(Action eylem, Action<Form> cevap = null)
         {
             List<string> metinler = new List<string>();
             Exception hata = null;
@@ -73,7 +73,7 @@ namespace nordelio.Tests
                         {
                             if (mesaj != null)
                             {
-                                p.DialogResult = mesaj_cevabi;
+                                p.DialogResult = DialogResult.OK;
                             }
                             else if (cevap != null)
                             {
@@ -118,20 +118,15 @@ namespace nordelio.Tests
             return metinler;
         }
 
-        /// <summary>Shows a window as the program does, so that its Load runs.</summary>
-        internal static List<string> Goster(Form pencere)
-        {
-            return Yanitla(() =>
-            {
-                pencere.Show();
-                Application.DoEvents();
-            });
-        }
-
+        /// <summary>Shows the main window as the program does, so that its Load runs.</summary>
         internal static Ana_Sayfa AnaSayfaAc()
         {
             Ana_Sayfa ana = new Ana_Sayfa();
-            Goster(ana);
+            Yanitla(() =>
+            {
+                ana.Show();
+                Application.DoEvents();
+            });
             return ana;
         }
 
