@@ -93,6 +93,7 @@ namespace nordelio
                 MessageBox.Show("Program versiyonu eski yönlendirileceğiniz linkteki programı kullanın");
                 Process.Start("https://downloads.example/MAOL_Programlar/MAÖL Destek Programı.exe");
                 Application.Exit();
+                return;
             }
             if (prog_bilgileri.Rows[0]["fenbevia_bil_msg_metin"].ToString().Trim() != "")
             {
@@ -295,19 +296,19 @@ namespace nordelio
 
         private void dokuz_ekle_btn_Click(object sender, EventArgs e)
         {
-            // A course is refused if a list item starts with the chosen text (FindString matches
-            // prefixes) or if the working table already has it.
-            if (dokuz_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                on_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                onbir_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                oniki_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
+            // A course is refused if a list already holds the chosen name or if the working table
+            // already has it.
+            if (dokuz_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                on_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                onbir_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                oniki_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
                 dersler_vt_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Trim().Replace("'", "''") + "'").Length == 0
                 )
             {
-                // The combo box index is used as a row index into the original table. This assumes
-                // the name list and the table rows are in the same order.
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 1 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 2)
+                // The term is read from the original table's first row of the chosen name, the same
+                // row that is added below.
+                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 1 ||
+                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 2)
                 {
                     dokuz_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
                     DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
@@ -330,15 +331,15 @@ namespace nordelio
 
         private void on_ekle_btn_Click(object sender, EventArgs e)
         {
-            if (dokuz_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                on_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                onbir_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                oniki_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
+            if (dokuz_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                on_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                onbir_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                oniki_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
                 dersler_vt_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Trim().Replace("'", "''") + "'").Length == 0
                 )
             {
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 3 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 4)
+                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 3 ||
+                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 4)
                 {
                     on_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
                     DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
@@ -359,15 +360,15 @@ namespace nordelio
 
         private void onbir_ekle_btn_Click(object sender, EventArgs e)
         {
-            if (dokuz_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                on_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                onbir_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                oniki_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
+            if (dokuz_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                on_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                onbir_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                oniki_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
                 dersler_vt_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Trim().Replace("'", "''") + "'").Length == 0
                 )
             {
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 5 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 6)
+                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 5 ||
+                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 6)
                 {
                     onbir_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
                     DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
@@ -388,15 +389,15 @@ namespace nordelio
 
         private void oniki_ekle_btn_Click(object sender, EventArgs e)
         {
-            if (dokuz_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                on_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                onbir_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
-                oniki_listbox.FindString(eklenebilecek_dersler_cb.Text) < 0 &&
+            if (dokuz_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                on_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                onbir_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
+                oniki_listbox.FindStringExact(eklenebilecek_dersler_cb.Text) < 0 &&
                 dersler_vt_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Trim().Replace("'", "''") + "'").Length == 0
                 )
             {
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 7 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Rows[eklenebilecek_dersler_cb.FindString(eklenebilecek_dersler_cb.Text)]["ders_donem"]) == 8)
+                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 7 ||
+                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 8)
                 {
                     oniki_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
                     DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
@@ -563,6 +564,7 @@ namespace nordelio
                     }
                     catch (Exception)
                     {
+                        baglan.Close();
                         MessageBox.Show("Microsoft Office Excel ve Access programının kurulu olduğunan emin olun.\nYönlendirileceğiniz linkteki programı da kurarak uyumsuzluğu engelleyebilirsiniz.\nHâlâ olmaz ise bizimle irtibata geçin");
                         Process.Start("https://downloads.example/MAOL_Programlar/AccessDatabaseEngine.exe");
                     }
@@ -724,6 +726,11 @@ namespace nordelio
                                 {
                                     mezun_durumu = "Uygun değil";
                                     break;
+                                }
+                                // Other course types, such as electives, are no condition here.
+                                if (ders_turu != "Zorunlu" && ders_turu != "Zorunlu Geçme")
+                                {
+                                    continue;
                                 }
                                 DataTable ogr_ders_s = ogr_dersleri.Select("DERS_ADI='" + ders_adi.Trim().Replace("'", "''") + "'").CopyToDataTable();
                                 for (int l = 0; l < ogr_ders_s.Rows.Count; l++)

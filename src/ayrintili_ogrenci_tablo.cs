@@ -79,8 +79,9 @@ namespace nordelio
                 {
 
                     // Brackets let column names contain spaces. Doubling single quotes keeps a
-                    // typed ' inside the LIKE literal.
-                    dv.RowFilter = "[" + ara_kolonlar.SelectedItem.ToString() + "] like '%" + aranacak_kelime.Text.Trim().Replace("'", "''") + "%'";
+                    // typed ' inside the LIKE literal, and a typed *, %, [ or ] is bracketed so that
+                    // it is searched as it is, as in the "(*)" of course names.
+                    dv.RowFilter = "[" + ara_kolonlar.SelectedItem.ToString() + "] like '%" + System.Text.RegularExpressions.Regex.Replace(aranacak_kelime.Text.Trim().Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'";
                     tablolar_dgw.DataSource = dv;
                 }
                 else
@@ -96,8 +97,11 @@ namespace nordelio
         private void tbl_ana_tab_donus_Click(object sender, EventArgs e)
         {
             // The filtered rows become the new base table, so later searches and exports work only
-            // on this narrower set until the reset.
-            tablo_baslangic = dv.ToTable();
+            // on this narrower set until the reset. Before any search the base stays as it is.
+            if (dv != null)
+            {
+                tablo_baslangic = dv.ToTable();
+            }
             System.Windows.Forms.MessageBox.Show("Tablonun asıl hali en son filtrelenmiş(arama yapılmış) hali olacaktır.\nSonraki arama işlemleri bu tablo üzerinde yürütülecektir.\nTabloyu ilk haline getir butonu ile ilk filtre yapılmamış haline getirebilirsiniz.");
 
         }

@@ -44,9 +44,9 @@ namespace nordelio
 
         private void dersler_dgw_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // The grid row index is used directly as the row index in dersler_vt_tbl. This holds
-            // only while the grid shows the table rows in their own order.
-            dgw_index = dersler_dgw.CurrentRow.Index;
+            // The clicked grid row's own table row is looked up, so a grid sorted by a column
+            // header still edits the course it shows.
+            dgw_index = Ana_Sayfa.dersler_vt_tbl.Rows.IndexOf(((System.Data.DataRowView)dersler_dgw.CurrentRow.DataBoundItem).Row);
             if (dgw_index < 0)
             { }
             else

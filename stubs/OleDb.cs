@@ -36,7 +36,7 @@ namespace System.Data.OleDb
 
         public void Close()
         {
-            okuyucu.Dispose();
+            okuyucu?.Dispose();
         }
     }
 

@@ -126,6 +126,18 @@ namespace nordelio.Tests
                 Assert.Equal(new[] { "Türk Dili ve Edebiyatı 1", "Tarih 1", "Matematik 1" }, Liste(ana, "dokuz_listbox"));
                 Assert.Single(Ana_Sayfa.dersler_vt_tbl.Select("ders_adi='Matematik 1'"));
                 Assert.Equal(24, Ana_Sayfa.dersler_vt_tbl.Rows.Count);
+
+                // The term is the chosen course's own, also when its name begins another course's.
+                Diyalog.Yanitla(() => Diyalog.Kontrol<ComboBox>(ana, "okul_turu_cb").SelectedItem = "Diğer");
+                string kitap = CalismaKitabi.Yaz(CalismaKitabi.Basliklar, new object[] { 1, "Ali", "Er", 1, "Fizik Uygulamaları", 70, 2, "Geçti", "Aktif" }, new object[] { 1, "Ali", "Er", 3, "Fizik", 70, 2, "Geçti", "Aktif" });
+                Diyalog.Yanitla(() => Diyalog.Tikla(ana, "excel_tablosu_sec"), p => Diyalog.DosyaSec(p, kitap));
+                dokuz.SelectedItem = "Fizik Uygulamaları";
+                Diyalog.Tikla(ana, "dokuz_cikar_btn");
+                Diyalog.Kontrol<ListBox>(ana, "on_listbox").SelectedItem = "Fizik";
+                Diyalog.Tikla(ana, "on_cikar_btn");
+                dersler.SelectedItem = "Fizik";
+                Assert.Empty(Diyalog.Yanitla(() => Diyalog.Tikla(ana, "on_ekle_btn")));
+                Assert.Equal(new[] { "Fizik" }, Liste(ana, "on_listbox"));
             }
         }
 
@@ -173,10 +185,17 @@ namespace nordelio.Tests
                         Diyalog.Kontrol<ComboBox>(p, "turu_cb").SelectedItem = "Zorunlu Geçme";
                         hatalar[i + 1] = Diyalog.Yanitla(() => Diyalog.Tikla(p, "guncelle")).ToArray();
                     }
+
+                    // After a sort by a column header the clicked course is the one shown.
+                    dgw.Sort(dgw.Columns["ders_adi"], System.ComponentModel.ListSortDirection.Descending);
+                    dgw.CurrentCell = dgw.Rows[0].Cells[2];
+                    typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(dgw, new object[] { new DataGridViewCellEventArgs(2, 0) });
+                    alanlar = alanlar.Concat(new[] { dgw.Rows[0].Cells[2].Value.ToString(), Diyalog.Kontrol<TextBox>(p, "adi_tb").Text }).ToArray();
                 });
                 Assert.Equal(new[] { "Ders no", "Ders Dönemi", "Ders Adı", "Ders Kredisi", "Ders türü" }, kolonlar);
                 Assert.StartsWith("Her hangi bir dersin yazısına tıklayın", hatalar[0].Single());
-                Assert.Equal(new[] { "1", "Matematik 1", "2", "Zorunlu" }, alanlar);
+                Assert.Equal(new[] { "1", "Matematik 1", "2", "Zorunlu", "Türk Dili ve Edebiyatı 8", "Türk Dili ve Edebiyatı 8" }, alanlar);
                 Assert.Equal(new[] { "Dönem bilgisi 1'den küçük olmaz." }, hatalar[1]);
                 Assert.Equal(new[] { "Dönem bilgisi sayı olmalıdır." }, hatalar[2]);
                 Assert.Equal(new[] { "Ders Adı boş geçilemez." }, hatalar[3]);

@@ -16,7 +16,7 @@ namespace nordelio.Tests
         // Four courses in four terms; "(*)" marks a must-pass course. Each student shows some of
         // the result columns' rules.
         private static readonly string kitap = CalismaKitabi.Yaz(
-            new object[] { "OGRENCI_NO", "ADI", "SOYADI", "DONEM", "DERS_ADI", "NOTU", "KREDI", "DERS_DURUMU", "OGRENCILIK_DURUM" },
+            CalismaKitabi.Basliklar,
             // Passed everything.
             new object[] { 101, "Ayşe", "Kaya", 1, "Edebiyat (*)", 70, 3, "Geçti", "Aktif" },
             new object[] { 101, "Ayşe", "Kaya", 2, "Matematik", 60, 2, "Geçti", "Aktif" },
@@ -148,6 +148,12 @@ namespace nordelio.Tests
                 // Six students, the trial shows five.
                 Assert.Equal(6, Ana_Sayfa.ogr_sonuc_tbl.Rows.Count);
                 Assert.Equal(5, satir_sayisi);
+
+                // An elective that the student never took is no graduation condition.
+                Diyalog.Yanitla(() => Diyalog.Kontrol<ComboBox>(ana, "okul_turu_cb").SelectedItem = "Meslek Lisesi");
+                Yukle(ana, CalismaKitabi.Yaz(CalismaKitabi.Basliklar, new object[] { 201, "Ali", "Er", 1, "Meslek Esasları 1", 70, 4, "Geçti", "Aktif" }));
+                Diyalog.Yanitla(() => Diyalog.Tikla(ana, "sinif_belirleme_tbl_ac"));
+                Assert.Equal("Uygun değil", Ana_Sayfa.ogr_sonuc_tbl.Rows[0][basliklar[3]]);
             }
         }
 
@@ -190,6 +196,9 @@ namespace nordelio.Tests
                     DataGridView dgw = Diyalog.Kontrol<DataGridView>(p, "tablolar_dgw");
                     ComboBox kolon = Diyalog.Kontrol<ComboBox>(p, "ara_kolonlar");
                     TextBox kelime = Diyalog.Kontrol<TextBox>(p, "aranacak_kelime");
+                    // With no search yet the whole table becomes the base.
+                    mesajlar.AddRange(Diyalog.Yanitla(() => Diyalog.Tikla(p, "tbl_ana_tab_donus")));
+                    satirlar.Add(dgw.Rows.Count);
                     mesajlar.AddRange(Diyalog.Yanitla(() => kelime.Text = "x"));
                     kolon.SelectedItem = "Ders alımı açısından mezun olabilme durumu (zorunlu dersleri alıp, temel dersleri geçme)";
                     kelime.Text = "Uygun";
@@ -198,16 +207,21 @@ namespace nordelio.Tests
                     kolon.SelectedItem = "Öğrenci Adı Soyadı";
                     kelime.Text = "Ş";
                     satirlar.Add(dgw.Rows.Count);
+                    // In the failed-courses column "*" and "[" are searched as they are typed.
+                    kolon.SelectedIndex = 9;
+                    kelime.Text = "Edebiyat (*)";
+                    satirlar.Add(dgw.Rows.Count);
                     kelime.Text = "";
                     satirlar.Add(dgw.Rows.Count);
                     Diyalog.Tikla(p, "tbl_sifirla");
                     satirlar.Add(dgw.Rows.Count);
                 });
-                Assert.Equal("Arama yapılacak kolonu seçiniz", mesajlar[0]);
-                Assert.StartsWith("Tablonun asıl hali en son filtrelenmiş", mesajlar[1]);
-                // Four of the five shown are not eligible; of those, one name holds "Ş"; the base
-                // keeps four until the reset brings back five.
-                Assert.Equal(new[] { 4, 1, 4, 5 }, satirlar);
+                Assert.StartsWith("Tablonun asıl hali en son filtrelenmiş", mesajlar[0]);
+                Assert.Equal("Arama yapılacak kolonu seçiniz", mesajlar[1]);
+                Assert.StartsWith("Tablonun asıl hali en son filtrelenmiş", mesajlar[2]);
+                // Four of the five shown are not eligible; of those, one name holds "Ş" and one failed
+                // "Edebiyat (*)"; the base keeps four until the reset brings back five.
+                Assert.Equal(new[] { 5, 4, 1, 1, 4, 5 }, satirlar);
             }
         }
 

@@ -165,6 +165,8 @@ namespace nordelio.Tests
     /// <summary>Writes a one-sheet .xlsx workbook: the sheet s, one row a line, null for an empty cell.</summary>
     internal static class CalismaKitabi
     {
+        internal static readonly object[] Basliklar = { "OGRENCI_NO", "ADI", "SOYADI", "DONEM", "DERS_ADI", "NOTU", "KREDI", "DERS_DURUMU", "OGRENCILIK_DURUM" };
+
         internal static string Yaz(params object[][] satirlar)
         {
             string yol = Path.Combine(Path.GetTempPath(), "ogrenciler_" + Guid.NewGuid().ToString("N") + ".xlsx");
