@@ -130,7 +130,7 @@ namespace nordelio.Tests
                 // The term is the chosen course's own, also when its name begins another course's.
                 Diyalog.Yanitla(() => Diyalog.Kontrol<ComboBox>(ana, "okul_turu_cb").SelectedItem = "Diğer");
                 string kitap = CalismaKitabi.Yaz(CalismaKitabi.Basliklar, new object[] { 1, "Ali", "Er", 1, "Fizik Uygulamaları", 70, 2, "Geçti", "Aktif" }, new object[] { 1, "Ali", "Er", 3, "Fizik", 70, 2, "Geçti", "Aktif" });
-                Diyalog.Yanitla(() => Diyalog.Tikla(ana, "excel_tablosu_sec"), p => Diyalog.DosyaSec(p, kitap));
+                OgrenciTablosuTest.Yukle(ana, kitap);
                 dokuz.SelectedItem = "Fizik Uygulamaları";
                 Diyalog.Tikla(ana, "dokuz_cikar_btn");
                 Diyalog.Kontrol<ListBox>(ana, "on_listbox").SelectedItem = "Fizik";
@@ -169,10 +169,15 @@ namespace nordelio.Tests
                     kolonlar = dgw.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
                     hatalar[0] = Diyalog.Yanitla(() => Diyalog.Tikla(p, "guncelle")).ToArray();
 
-                    // A click on the text of the second course fills the fields.
-                    dgw.CurrentCell = dgw.Rows[1].Cells[2];
-                    typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(dgw, new object[] { new DataGridViewCellEventArgs(2, 1) });
+                    // A click on the text of a course's name.
+                    Action<int> adina_tikla = satir =>
+                    {
+                        dgw.CurrentCell = dgw.Rows[satir].Cells[2];
+                        typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(dgw, new object[] { new DataGridViewCellEventArgs(2, satir) });
+                    };
+                    // A click on the second course fills the fields.
+                    adina_tikla(1);
                     alanlar = new[] { "donem_tb", "adi_tb", "kredi_tb" }.Select(a => Diyalog.Kontrol<TextBox>(p, a).Text)
                         .Concat(new[] { Diyalog.Kontrol<ComboBox>(p, "turu_cb").Text }).ToArray();
 
@@ -188,9 +193,7 @@ namespace nordelio.Tests
 
                     // After a sort by a column header the clicked course is the one shown.
                     dgw.Sort(dgw.Columns["ders_adi"], System.ComponentModel.ListSortDirection.Descending);
-                    dgw.CurrentCell = dgw.Rows[0].Cells[2];
-                    typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(dgw, new object[] { new DataGridViewCellEventArgs(2, 0) });
+                    adina_tikla(0);
                     alanlar = alanlar.Concat(new[] { dgw.Rows[0].Cells[2].Value.ToString(), Diyalog.Kontrol<TextBox>(p, "adi_tb").Text }).ToArray();
                 });
                 Assert.Equal(new[] { "Ders no", "Ders Dönemi", "Ders Adı", "Ders Kredisi", "Ders türü" }, kolonlar);

@@ -40,7 +40,7 @@ namespace nordelio.Tests
             // The sixth student, past the trial limit.
             new object[] { 106, "Burak", "Öz", 1, "Edebiyat (*)", 60, 3, "Geçti", "Aktif" });
 
-        private static List<string> Yukle(Ana_Sayfa ana, string yol)
+        internal static List<string> Yukle(Ana_Sayfa ana, string yol)
         {
             return Diyalog.Yanitla(() => Diyalog.Tikla(ana, "excel_tablosu_sec"), p => Diyalog.DosyaSec(p, yol));
         }
