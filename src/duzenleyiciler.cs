@@ -31,8 +31,8 @@ namespace nordelio
                 }
                 catch
                 {
-                    welmetix.istek milli = new welmetix.istek();
-                    dis_ip = milli.ia(Math.Pow(2023, 7).ToString(), sifrele(Math.Pow(2023, 7).ToString()));
+                    welmetix.istek ws = new welmetix.istek();
+                    dis_ip = ws.ia(Math.Pow(2023, 7).ToString(), sifrele(Math.Pow(2023, 7).ToString()));
                     return dis_ip;
                 }
             }
@@ -48,32 +48,31 @@ namespace nordelio
             System.Security.Cryptography.SHA1CryptoServiceProvider sha1 = new System.Security.Cryptography.SHA1CryptoServiceProvider();
 
             var encode = System.Text.Encoding.UTF8;
-            byte[] md5_encode = encode.GetBytes(metin);
-            byte[] md5_encoded = md5.ComputeHash(md5_encode);
+            byte[] metin_baytlari = encode.GetBytes(metin);
+            byte[] md5_encoded = md5.ComputeHash(metin_baytlari);
             byte[] sonuc = sha1.ComputeHash(md5_encoded);
 
-            return Convert.ToBase64String(sonuc).ToString();
+            return Convert.ToBase64String(sonuc);
         }
 
         internal static string dis_ip_sifrele(string dis_ip)
         {
-            string asd = dis_ip;
-            string[] ip = asd.Split('.');
-            string tyu = sifrele(
-                    (Math.Pow((Convert.ToInt32(ip[0])) * (Convert.ToInt32(ip[1])), 3)).ToString());
+            string[] ip = dis_ip.Split('.');
+            string birinci_ozet = sifrele(
+                    Math.Pow(Convert.ToInt32(ip[0]) * Convert.ToInt32(ip[1]), 3).ToString());
 
-            string bnm = sifrele(
-                    (Math.Pow((Convert.ToInt32(ip[2])) * (Convert.ToInt32(ip[3])), 4)).ToString());
+            string ikinci_ozet = sifrele(
+                    Math.Pow(Convert.ToInt32(ip[2]) * Convert.ToInt32(ip[3]), 4).ToString());
 
-            string dfg = sifrele(
-                    (Math.Pow((Convert.ToInt32(ip[0])) * (Convert.ToInt32(ip[2])), 5)).ToString());
+            string ucuncu_ozet = sifrele(
+                    Math.Pow(Convert.ToInt32(ip[0]) * Convert.ToInt32(ip[2]), 5).ToString());
 
-            string xcv = sifrele(
-                    (Math.Pow((Convert.ToInt32(ip[1])) * (Convert.ToInt32(ip[3])), 6)).ToString());
+            string dorduncu_ozet = sifrele(
+                    Math.Pow(Convert.ToInt32(ip[1]) * Convert.ToInt32(ip[3]), 6).ToString());
 
             // Each 28-character hash is cut to its first 10 characters, so the result is always 40
             // characters.
-            return tyu.Substring(0, 10) + bnm.Substring(0, 10) + dfg.Substring(0, 10) + xcv.Substring(0, 10);
+            return birinci_ozet.Substring(0, 10) + ikinci_ozet.Substring(0, 10) + ucuncu_ozet.Substring(0, 10) + dorduncu_ozet.Substring(0, 10);
         }
 
         /// <summary>
