@@ -655,10 +655,10 @@ namespace nordelio
                 }
                 for (int i = 0; i < ogr_nolar_array.Count; i++)
                 {
-                    DataTable ogr_bilgileri, ogr_dersleri;
+                    DataTable ogr_dersleri;
                     // The student number is put into the filter without quotes, so it must be a
                     // numeric value for the filter to parse.
-                    ogr_dersleri = ogr_dersler_exc_tbl.Select("OGRENCI_NO=" + ogr_nolar_array[i].ToString().ToString().Trim()).CopyToDataTable(); //ogr dersleri burada tao
+                    ogr_dersleri = ogr_dersler_exc_tbl.Select("OGRENCI_NO=" + ogr_nolar_array[i].ToString().Trim()).CopyToDataTable(); //ogr dersleri burada tao
                     DataRow drow = ogr_sonuc_tbl.NewRow();
                     drow[0] = ogr_nolar_array[i];
                     // The name comes from the student's first row. All rows of one student are
@@ -889,7 +889,7 @@ namespace nordelio
                             {
                                 if (donem_ogr_araliklar.IndexOf(k) == -1)
                                 {
-                                    atladigi_donemler += (k) + ", ";
+                                    atladigi_donemler += k + ", ";
                                 }
                             }
                             drow[j] = atladigi_donemler;
@@ -899,7 +899,6 @@ namespace nordelio
                             string gecilen_dersler = "";
                             for (int k = 0; k < dersler_vt_tbl.Rows.Count; k++)
                             {
-                                int tkrl_gecme_sayisi = 0;
                                 string ders_adi = dersler_vt_tbl.Rows[k]["ders_adi"].ToString();
                                 if (ogr_dersleri.Select("DERS_ADI='" + ders_adi.Trim().Replace("'", "''") + "'").Length > 0)
                                 {
@@ -930,7 +929,6 @@ namespace nordelio
                                         if (ogr_notu >= gecme_notu && ders_durumu != "Devamsızlıktan Kaldı")
                                         {
                                             gecilen_dersler += ders_adi + ", ";
-                                            tkrl_gecme_sayisi++;
                                             break;
                                         }
                                         else
@@ -999,7 +997,6 @@ namespace nordelio
                         else if (drow.Table.Columns[j].ColumnName == "Son ve önceki dönemlerden hiç almadığı atladığı dersler (son ders aldığı dönem dahil)")
                         {
                             int son_donem = 0;
-                            int iptal_ders_sayisi = 0;
                             string iptal_ders_liste = "";
                             for (int k = 0; k < ogr_dersleri.Rows.Count; k++)
                             {
@@ -1020,7 +1017,6 @@ namespace nordelio
                                 if (ogr_dersleri.Select("DERS_ADI='" + ders_adi.Trim().Replace("'", "''") + "'").Length == 0 && ders_donem <= son_donem)
                                 {
                                     iptal_ders_liste += ders_adi + ", ";
-                                    iptal_ders_sayisi++;
                                 }
                             }
                             drow[j] = iptal_ders_liste;
@@ -1028,7 +1024,6 @@ namespace nordelio
                         else if (drow.Table.Columns[j].ColumnName == "Son ve önceki dönemlerden devamsızlıktan kaldığı dersler (son ders aldığı dönem dahil)")
                         {
                             string devamsizlik_secenegi_s = "";
-                            int devamsizlik_secenegi_sayisi = 0;
                             for (int k = 0; k < dersler_vt_tbl.Rows.Count; k++)
                             {
                                 string ders_adi = dersler_vt_tbl.Rows[k]["ders_adi"].ToString();
@@ -1054,7 +1049,6 @@ namespace nordelio
                                             if (l == ogr_ders_s.Rows.Count - 1)
                                             {
                                                 devamsizlik_secenegi_s += ders_adi + ", ";
-                                                devamsizlik_secenegi_sayisi++;
                                             }
                                         }
                                         else
@@ -1069,7 +1063,6 @@ namespace nordelio
                         else if (drow.Table.Columns[j].ColumnName == "Son ve önceki dönemlerden aldığı ve sonuçsuz bırakılan dersler (son ders aldığı dönem dahil)")
                         {
                             string sonuclandirilmamis_ders_s = "";
-                            int sonuclandirilmamis_ders_sayisi = 0;
                             for (int k = 0; k < dersler_vt_tbl.Rows.Count; k++)
                             {
                                 string ders_adi = dersler_vt_tbl.Rows[k]["ders_adi"].ToString();
@@ -1103,7 +1096,6 @@ namespace nordelio
                                             if (l == ogr_ders_s.Rows.Count - 1)
                                             {
                                                 sonuclandirilmamis_ders_s += ders_adi + ", ";
-                                                sonuclandirilmamis_ders_sayisi++;
                                             }
                                         }
                                         else
@@ -1119,8 +1111,8 @@ namespace nordelio
                     }
                     ogr_sonuc_tbl.Rows.Add(drow);
                 }
-                ayrintili_ogrenci_tablo verialma = new ayrintili_ogrenci_tablo();
-                verialma.ShowDialog();
+                ayrintili_ogrenci_tablo tablo_form = new ayrintili_ogrenci_tablo();
+                tablo_form.ShowDialog();
             }
         }
 
