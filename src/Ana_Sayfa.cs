@@ -307,11 +307,11 @@ namespace nordelio
             {
                 // The term is read from the original table's first row of the chosen name, the same
                 // row that is added below.
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 1 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 2)
+                DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
+                if (Convert.ToInt16(dr["ders_donem"]) == 1 ||
+                    Convert.ToInt16(dr["ders_donem"]) == 2)
                 {
                     dokuz_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
-                    DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
                     dersler_vt_tbl.ImportRow(dr);
                     // The copy becomes a new table, so the grid and the code read dersler_vt_tbl
                     // again after each add.
@@ -338,11 +338,11 @@ namespace nordelio
                 dersler_vt_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Trim().Replace("'", "''") + "'").Length == 0
                 )
             {
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 3 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 4)
+                DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
+                if (Convert.ToInt16(dr["ders_donem"]) == 3 ||
+                    Convert.ToInt16(dr["ders_donem"]) == 4)
                 {
                     on_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
-                    DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
                     dersler_vt_tbl.ImportRow(dr);
                     dersler_vt_tbl = dersler_vt_tbl.Select("", "ders_no asc").CopyToDataTable(); //ders no göre sıraladık vt içindeki kayıt seçilenin altına eklendiği ve düzen bozulduğu için
                 }
@@ -367,11 +367,11 @@ namespace nordelio
                 dersler_vt_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Trim().Replace("'", "''") + "'").Length == 0
                 )
             {
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 5 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 6)
+                DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
+                if (Convert.ToInt16(dr["ders_donem"]) == 5 ||
+                    Convert.ToInt16(dr["ders_donem"]) == 6)
                 {
                     onbir_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
-                    DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
                     dersler_vt_tbl.ImportRow(dr);
                     dersler_vt_tbl = dersler_vt_tbl.Select("", "ders_no asc").CopyToDataTable(); //ders no göre sıraladık vt içindeki kayıt seçilenin altına eklendiği ve düzen bozulduğu için
                 }
@@ -396,11 +396,11 @@ namespace nordelio
                 dersler_vt_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Trim().Replace("'", "''") + "'").Length == 0
                 )
             {
-                if (Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 7 ||
-                    Convert.ToInt16(dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0]["ders_donem"]) == 8)
+                DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
+                if (Convert.ToInt16(dr["ders_donem"]) == 7 ||
+                    Convert.ToInt16(dr["ders_donem"]) == 8)
                 {
                     oniki_listbox.Items.Add(eklenebilecek_dersler_cb.Text);
-                    DataRow dr = dersler_vt_asil_tbl.Select("ders_adi='" + eklenebilecek_dersler_cb.Text.Replace("'", "''") + "'")[0];
                     dersler_vt_tbl.ImportRow(dr);
                     dersler_vt_tbl = dersler_vt_tbl.Select("", "ders_no asc").CopyToDataTable(); //ders no göre sıraladık vt içindeki kayıt seçilenin altına eklendiği ve düzen bozulduğu için
                 }
