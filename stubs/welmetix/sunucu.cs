@@ -1,7 +1,7 @@
 // Stand-in for the maker's web service (welmetix.istek), which can't be had here. It listens on
 // http://127.0.0.1:8765/ and answers the SOAP 1.1 requests of the operations that the program
 // calls, from the data in veri.xml beside it. lbskk and lbsbk stand for the licence server: they
-// always refuse, with no rows. lebkkk records a licence request in memory and grants nothing.
+// always refuse, with no rows. lebkkk prints a licence request to its log and grants nothing.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,7 +16,6 @@ namespace welmetix
     {
         const string ns = "http://www.welmetix.com/etyonetim/istek.asmx";
         static DataSet veri = new DataSet();
-        static List<string> lisans_istekleri = new List<string>();
 
         static void Main(string[] args)
         {
@@ -77,7 +76,6 @@ namespace welmetix
                 case "lbsbk": sonuc = kume(veri.Tables["lisans_bil_bk"].Clone()); break;
                 case "ia": sonuc = baglam.Request.RemoteEndPoint.Address.MapToIPv4().ToString(); break;
                 case "lebkkk":
-                    lisans_istekleri.Add(p["kk"] + " " + p["bk"] + " " + p["lu"]);
                     Console.WriteLine("Lisans isteği: kurum kodu " + p["kk"] + ", bilgisayar kodu " + p["bk"] + ", ücret " + p["lu"]);
                     sonuc = (short)1;
                     break;
